@@ -1,0 +1,6 @@
+namespace MelleTo.IDAL
+{
+	public interface PublishSiteI
+	{
+	}
+}
