@@ -1,0 +1,8 @@
+using MelleTo.IDAL;
+
+namespace MelleTo.SQLServerDAL
+{
+	public class OrderDA : OrderI
+	{
+	}
+}
