@@ -44,7 +44,7 @@ namespace MelleTo.Example
 			vote.AddTime = DateTime.Now;
 			Console.WriteLine("VoteModel: {0} {1} {2} {3} {4} {5:d} {6} {7} {8}", vote.ID, vote.VoteTitle, vote.VoteType, vote.VoteOption, vote.VoteCount, vote.ExpiresDate, vote.IsExpires, vote.TimeSpan, vote.AddTime);
 
-			// 数据访问层由配置文件中的 DbType 决定；未能创建时 GetType 抛出异常，示例以失败结束
+			// 数据访问层由配置文件中的 DbType 决定；未能创建时 DataAccess 抛出异常，示例以失败结束
 			object[] dals = {
 				DataAccess.PublishSite(), DataAccess.Admin(), DataAccess.Admin_Log(), DataAccess.Announce(),
 				DataAccess.Company(), DataAccess.Article(), DataAccess.Product(), DataAccess.DownLoad(),

@@ -25,11 +25,16 @@ namespace MelleTo.Tests
 		}
 
 		[Fact]
-		public void DataCacheMissesGiveNullAndNoCacheGivesNewInstances()
+		public void DataCacheMissesThrowNamingTheClassAndNoCacheGivesNewInstances()
 		{
-			Assert.Null(DataCache.CreateObject("MelleTo.SQLServerDAL", "MelleTo.SQLServerDAL.NoSuchDA"));
+			var unknownClass = Assert.Throws<InvalidOperationException>(() => DataCache.CreateObject("MelleTo.SQLServerDAL", "MelleTo.SQLServerDAL.NoSuchDA"));
+			Assert.Contains("MelleTo.SQLServerDAL.NoSuchDA", unknownClass.Message);
 			Assert.Null(DataCache.GetCache("MelleTo.SQLServerDAL.NoSuchDA"));
-			Assert.Null(DataCache.CreateObject("MelleTo.NoSuchDAL", "MelleTo.NoSuchDAL.ArticleDA"));
+			var unknownAssembly = Assert.Throws<InvalidOperationException>(() => DataCache.CreateObject("MelleTo.NoSuchDAL", "MelleTo.NoSuchDAL.ArticleDA"));
+			Assert.Contains("MelleTo.NoSuchDAL", unknownAssembly.Message);
+			Assert.NotNull(unknownAssembly.InnerException);
+			// 未配置 DbType 时 path 为 null
+			Assert.Throws<InvalidOperationException>(() => DataCache.CreateObject(null, ".ArticleDA"));
 
 			object first = DataCache.CreateObjectNoCache("MelleTo.SQLServerDAL", "MelleTo.SQLServerDAL.ArticleDA");
 			object second = DataCache.CreateObjectNoCache("MelleTo.SQLServerDAL", "MelleTo.SQLServerDAL.ArticleDA");

@@ -31,8 +31,8 @@ namespace MelleTo.DALFactory
 
         public static PublishSiteI PublishSite()
         {
-            // A failed load gives null, which casts to null; a class not implementing the
-            // interface throws InvalidCastException.
+            // A failed load or an unknown class throws InvalidOperationException naming the class;
+            // a class not implementing the interface throws InvalidCastException.
             return (PublishSiteI)Create(".PublishSiteDA");
         }
 

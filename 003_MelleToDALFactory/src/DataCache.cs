@@ -26,14 +26,13 @@ namespace MelleTo.DALFactory
         {
             try
             {
-                // Builds a new instance on every call, and any failure gives null.
+                // Builds a new instance on every call; an unknown class gives null and a failed load throws.
                 object objType = Assembly.Load(path).CreateInstance(CacheKey);
                 return objType;
             }
             catch (Exception e)
             {
-                string Error = e.Message;
-                return null;
+                throw new InvalidOperationException("Cannot create " + CacheKey + " from assembly " + path, e);
             }
         }
 
@@ -46,14 +45,14 @@ namespace MelleTo.DALFactory
                 try
                 {
                     // The full class name is the cache key. If the type is not found,
-                    // CreateInstance returns null and Insert rejects it, so null is returned,
-                    // nothing is cached and the next call tries again.
+                    // CreateInstance returns null and Insert rejects it; as with a failed load,
+                    // the exception names the class, nothing is cached and the next call tries again.
                     objType = Assembly.Load(path).CreateInstance(CacheKey);
                     SetCache(CacheKey, objType);
                 }
                 catch (Exception e)
                 {
-                    string Error = e.Message;
+                    throw new InvalidOperationException("Cannot create " + CacheKey + " from assembly " + path, e);
                 }
             }
             return objType;
