@@ -27,8 +27,7 @@ namespace MelleTo.DALFactory
             try
             {
                 // Builds a new instance on every call; an unknown class gives null and a failed load throws.
-                object objType = Assembly.Load(path).CreateInstance(CacheKey);
-                return objType;
+                return Assembly.Load(path).CreateInstance(CacheKey);
             }
             catch (Exception e)
             {
